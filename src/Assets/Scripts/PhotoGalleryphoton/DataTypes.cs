@@ -5,7 +5,427 @@ using pb = global::Google.Protobuf;
 using pbc = global::Google.Protobuf.Collections;
 using pbr = global::Google.Protobuf.Reflection;
 using scg = global::System.Collections.Generic;
+/// <summary>Holder for reflection information generated from DataTypes.proto</summary>
+[global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+[global::System.Runtime.CompilerServices.CompilerGeneratedAttribute()]
+[global::System.CodeDom.Compiler.GeneratedCodeAttribute("protoc", null)]
+public static partial class DataTypesReflection {
+
+  #region Descriptor
+  /// <summary>File descriptor for DataTypes.proto</summary>
+  public static pbr::FileDescriptor Descriptor {
+    get { return descriptor; }
+  }
+  private static pbr::FileDescriptor descriptor;
+
+  static DataTypesReflection() {
+    byte[] descriptorData = global::System.Convert.FromBase64String(
+        string.Concat(
+          "Cg9EYXRhVHlwZXMucHJvdG8iPwoNQ2hhcmFjdGVyRGF0YRITCgtjaGFyYWN0",
+          "ZXJJRBgBIAEoBRIZCgNwb3MYAiABKAsyDC5WZWN0b3IyRGF0YSIjCgtWZWN0",
+          "b3IyRGF0YRIJCgF4GAEgASgCEgkKAXkYAiABKAIiLAoMQ2hhckRhdGFMaXN0",
+          "EhwKBGxpc3QYASADKAsyDi5DaGFyYWN0ZXJEYXRhIkkKC0J1bGxldEJ1bmNo",
+          "Eg0KBXJhbmdlGAEgASgCEg0KBXNwZWVkGAIgASgCEhwKB2J1bGxldHMYAyAD",
+          "KAsyCy5CdWxsZXREYXRhIk4KCkJ1bGxldERhdGESHgoIc3RhcnRwb3MYASAB",
+          "KAsyDC5WZWN0b3IyRGF0YRIgCgpjdXJyZW50UG9zGAIgASgLMgwuVmVjdG9y",
+          "MkRhdGEiBwoFRW1wdHliBnByb3RvMw=="));
+    descriptor = pbr::FileDescriptor.FromGeneratedCode(descriptorData,
+        new pbr::FileDescriptor[] { },
+        new pbr::GeneratedClrTypeInfo(null, null, new pbr::GeneratedClrTypeInfo[] {
+          new pbr::GeneratedClrTypeInfo(typeof(global::CharacterData), global::CharacterData.Parser, new[]{ "CharacterID", "Pos" }, null, null, null, null),
+          new pbr::GeneratedClrTypeInfo(typeof(global::Vector2Data), global::Vector2Data.Parser, new[]{ "X", "Y" }, null, null, null, null),
+          new pbr::GeneratedClrTypeInfo(typeof(global::CharDataList), global::CharDataList.Parser, new[]{ "List" }, null, null, null, null),
+          new pbr::GeneratedClrTypeInfo(typeof(global::BulletBunch), global::BulletBunch.Parser, new[]{ "Range", "Speed", "Bullets" }, null, null, null, null),
+          new pbr::GeneratedClrTypeInfo(typeof(global::BulletData), global::BulletData.Parser, new[]{ "Startpos", "CurrentPos" }, null, null, null, null),
+          new pbr::GeneratedClrTypeInfo(typeof(global::Empty), global::Empty.Parser, null, null, null, null, null)
+        }));
+  }
+  #endregion
+
+}
 #region Messages
+[global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+[global::System.Runtime.CompilerServices.CompilerGeneratedAttribute()]
+[global::System.CodeDom.Compiler.GeneratedCodeAttribute("protoc", null)]
+public sealed partial class CharacterData : pb::IMessage<CharacterData>, pb::IBufferMessage {
+  private static readonly pb::MessageParser<CharacterData> _parser = new pb::MessageParser<CharacterData>(() => new CharacterData());
+  private pb::UnknownFieldSet _unknownFields;
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+  [global::System.CodeDom.Compiler.GeneratedCodeAttribute("protoc", null)]
+  public static pb::MessageParser<CharacterData> Parser { get { return _parser; } }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+  [global::System.CodeDom.Compiler.GeneratedCodeAttribute("protoc", null)]
+  public static pbr::MessageDescriptor Descriptor {
+    get { return global::DataTypesReflection.Descriptor.MessageTypes[0]; }
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+  [global::System.CodeDom.Compiler.GeneratedCodeAttribute("protoc", null)]
+  pbr::MessageDescriptor pb::IMessage.Descriptor {
+    get { return Descriptor; }
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+  [global::System.CodeDom.Compiler.GeneratedCodeAttribute("protoc", null)]
+  public CharacterData() {
+    OnConstruction();
+  }
+
+  partial void OnConstruction();
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+  [global::System.CodeDom.Compiler.GeneratedCodeAttribute("protoc", null)]
+  public CharacterData(CharacterData other) : this() {
+    characterID_ = other.characterID_;
+    pos_ = other.pos_ != null ? other.pos_.Clone() : null;
+    _unknownFields = pb::UnknownFieldSet.Clone(other._unknownFields);
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+  [global::System.CodeDom.Compiler.GeneratedCodeAttribute("protoc", null)]
+  public CharacterData Clone() {
+    return new CharacterData(this);
+  }
+
+  /// <summary>Field number for the "characterID" field.</summary>
+  public const int CharacterIDFieldNumber = 1;
+  private int characterID_;
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+  [global::System.CodeDom.Compiler.GeneratedCodeAttribute("protoc", null)]
+  public int CharacterID {
+    get { return characterID_; }
+    set {
+      characterID_ = value;
+    }
+  }
+
+  /// <summary>Field number for the "pos" field.</summary>
+  public const int PosFieldNumber = 2;
+  private global::Vector2Data pos_;
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+  [global::System.CodeDom.Compiler.GeneratedCodeAttribute("protoc", null)]
+  public global::Vector2Data Pos {
+    get { return pos_; }
+    set {
+      pos_ = value;
+    }
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+  [global::System.CodeDom.Compiler.GeneratedCodeAttribute("protoc", null)]
+  public override bool Equals(object other) {
+    return Equals(other as CharacterData);
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+  [global::System.CodeDom.Compiler.GeneratedCodeAttribute("protoc", null)]
+  public bool Equals(CharacterData other) {
+    if (ReferenceEquals(other, null)) {
+      return false;
+    }
+    if (ReferenceEquals(other, this)) {
+      return true;
+    }
+    if (CharacterID != other.CharacterID) return false;
+    if (!object.Equals(Pos, other.Pos)) return false;
+    return Equals(_unknownFields, other._unknownFields);
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+  [global::System.CodeDom.Compiler.GeneratedCodeAttribute("protoc", null)]
+  public override int GetHashCode() {
+    int hash = 1;
+    if (CharacterID != 0) hash ^= CharacterID.GetHashCode();
+    if (pos_ != null) hash ^= Pos.GetHashCode();
+    if (_unknownFields != null) {
+      hash ^= _unknownFields.GetHashCode();
+    }
+    return hash;
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+  [global::System.CodeDom.Compiler.GeneratedCodeAttribute("protoc", null)]
+  public override string ToString() {
+    return pb::JsonFormatter.ToDiagnosticString(this);
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+  [global::System.CodeDom.Compiler.GeneratedCodeAttribute("protoc", null)]
+  public void WriteTo(pb::CodedOutputStream output) {
+    output.WriteRawMessage(this);
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+  [global::System.CodeDom.Compiler.GeneratedCodeAttribute("protoc", null)]
+  void pb::IBufferMessage.InternalWriteTo(ref pb::WriteContext output) {
+    if (CharacterID != 0) {
+      output.WriteRawTag(8);
+      output.WriteInt32(CharacterID);
+    }
+    if (pos_ != null) {
+      output.WriteRawTag(18);
+      output.WriteMessage(Pos);
+    }
+    if (_unknownFields != null) {
+      _unknownFields.WriteTo(ref output);
+    }
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+  [global::System.CodeDom.Compiler.GeneratedCodeAttribute("protoc", null)]
+  public int CalculateSize() {
+    int size = 0;
+    if (CharacterID != 0) {
+      size += 1 + pb::CodedOutputStream.ComputeInt32Size(CharacterID);
+    }
+    if (pos_ != null) {
+      size += 1 + pb::CodedOutputStream.ComputeMessageSize(Pos);
+    }
+    if (_unknownFields != null) {
+      size += _unknownFields.CalculateSize();
+    }
+    return size;
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+  [global::System.CodeDom.Compiler.GeneratedCodeAttribute("protoc", null)]
+  public void MergeFrom(CharacterData other) {
+    if (other == null) {
+      return;
+    }
+    if (other.CharacterID != 0) {
+      CharacterID = other.CharacterID;
+    }
+    if (other.pos_ != null) {
+      if (pos_ == null) {
+        Pos = new global::Vector2Data();
+      }
+      Pos.MergeFrom(other.Pos);
+    }
+    _unknownFields = pb::UnknownFieldSet.MergeFrom(_unknownFields, other._unknownFields);
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+  [global::System.CodeDom.Compiler.GeneratedCodeAttribute("protoc", null)]
+  public void MergeFrom(pb::CodedInputStream input) {
+    input.ReadRawMessage(this);
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+  [global::System.CodeDom.Compiler.GeneratedCodeAttribute("protoc", null)]
+  void pb::IBufferMessage.InternalMergeFrom(ref pb::ParseContext input) {
+    uint tag;
+    while ((tag = input.ReadTag()) != 0) {
+    switch(tag) {
+        default:
+          _unknownFields = pb::UnknownFieldSet.MergeFieldFrom(_unknownFields, ref input);
+          break;
+        case 8: {
+          CharacterID = input.ReadInt32();
+          break;
+        }
+        case 18: {
+          if (pos_ == null) {
+            Pos = new global::Vector2Data();
+          }
+          input.ReadMessage(Pos);
+          break;
+        }
+      }
+    }
+  }
+}
+
+[global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+[global::System.Runtime.CompilerServices.CompilerGeneratedAttribute()]
+[global::System.CodeDom.Compiler.GeneratedCodeAttribute("protoc", null)]
+public sealed partial class Vector2Data : pb::IMessage<Vector2Data>, pb::IBufferMessage {
+  private static readonly pb::MessageParser<Vector2Data> _parser = new pb::MessageParser<Vector2Data>(() => new Vector2Data());
+  private pb::UnknownFieldSet _unknownFields;
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+  [global::System.CodeDom.Compiler.GeneratedCodeAttribute("protoc", null)]
+  public static pb::MessageParser<Vector2Data> Parser { get { return _parser; } }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+  [global::System.CodeDom.Compiler.GeneratedCodeAttribute("protoc", null)]
+  public static pbr::MessageDescriptor Descriptor {
+    get { return global::DataTypesReflection.Descriptor.MessageTypes[1]; }
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+  [global::System.CodeDom.Compiler.GeneratedCodeAttribute("protoc", null)]
+  pbr::MessageDescriptor pb::IMessage.Descriptor {
+    get { return Descriptor; }
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+  [global::System.CodeDom.Compiler.GeneratedCodeAttribute("protoc", null)]
+  public Vector2Data() {
+    OnConstruction();
+  }
+
+  partial void OnConstruction();
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+  [global::System.CodeDom.Compiler.GeneratedCodeAttribute("protoc", null)]
+  public Vector2Data(Vector2Data other) : this() {
+    x_ = other.x_;
+    y_ = other.y_;
+    _unknownFields = pb::UnknownFieldSet.Clone(other._unknownFields);
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+  [global::System.CodeDom.Compiler.GeneratedCodeAttribute("protoc", null)]
+  public Vector2Data Clone() {
+    return new Vector2Data(this);
+  }
+
+  /// <summary>Field number for the "x" field.</summary>
+  public const int XFieldNumber = 1;
+  private float x_;
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+  [global::System.CodeDom.Compiler.GeneratedCodeAttribute("protoc", null)]
+  public float X {
+    get { return x_; }
+    set {
+      x_ = value;
+    }
+  }
+
+  /// <summary>Field number for the "y" field.</summary>
+  public const int YFieldNumber = 2;
+  private float y_;
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+  [global::System.CodeDom.Compiler.GeneratedCodeAttribute("protoc", null)]
+  public float Y {
+    get { return y_; }
+    set {
+      y_ = value;
+    }
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+  [global::System.CodeDom.Compiler.GeneratedCodeAttribute("protoc", null)]
+  public override bool Equals(object other) {
+    return Equals(other as Vector2Data);
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+  [global::System.CodeDom.Compiler.GeneratedCodeAttribute("protoc", null)]
+  public bool Equals(Vector2Data other) {
+    if (ReferenceEquals(other, null)) {
+      return false;
+    }
+    if (ReferenceEquals(other, this)) {
+      return true;
+    }
+    if (!pbc::ProtobufEqualityComparers.BitwiseSingleEqualityComparer.Equals(X, other.X)) return false;
+    if (!pbc::ProtobufEqualityComparers.BitwiseSingleEqualityComparer.Equals(Y, other.Y)) return false;
+    return Equals(_unknownFields, other._unknownFields);
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+  [global::System.CodeDom.Compiler.GeneratedCodeAttribute("protoc", null)]
+  public override int GetHashCode() {
+    int hash = 1;
+    if (X != 0F) hash ^= pbc::ProtobufEqualityComparers.BitwiseSingleEqualityComparer.GetHashCode(X);
+    if (Y != 0F) hash ^= pbc::ProtobufEqualityComparers.BitwiseSingleEqualityComparer.GetHashCode(Y);
+    if (_unknownFields != null) {
+      hash ^= _unknownFields.GetHashCode();
+    }
+    return hash;
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+  [global::System.CodeDom.Compiler.GeneratedCodeAttribute("protoc", null)]
+  public override string ToString() {
+    return pb::JsonFormatter.ToDiagnosticString(this);
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+  [global::System.CodeDom.Compiler.GeneratedCodeAttribute("protoc", null)]
+  public void WriteTo(pb::CodedOutputStream output) {
+    output.WriteRawMessage(this);
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+  [global::System.CodeDom.Compiler.GeneratedCodeAttribute("protoc", null)]
+  void pb::IBufferMessage.InternalWriteTo(ref pb::WriteContext output) {
+    if (X != 0F) {
+      output.WriteRawTag(13);
+      output.WriteFloat(X);
+    }
+    if (Y != 0F) {
+      output.WriteRawTag(21);
+      output.WriteFloat(Y);
+    }
+    if (_unknownFields != null) {
+      _unknownFields.WriteTo(ref output);
+    }
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+  [global::System.CodeDom.Compiler.GeneratedCodeAttribute("protoc", null)]
+  public int CalculateSize() {
+    int size = 0;
+    if (X != 0F) {
+      size += 1 + 4;
+    }
+    if (Y != 0F) {
+      size += 1 + 4;
+    }
+    if (_unknownFields != null) {
+      size += _unknownFields.CalculateSize();
+    }
+    return size;
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+  [global::System.CodeDom.Compiler.GeneratedCodeAttribute("protoc", null)]
+  public void MergeFrom(Vector2Data other) {
+    if (other == null) {
+      return;
+    }
+    if (other.X != 0F) {
+      X = other.X;
+    }
+    if (other.Y != 0F) {
+      Y = other.Y;
+    }
+    _unknownFields = pb::UnknownFieldSet.MergeFrom(_unknownFields, other._unknownFields);
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+  [global::System.CodeDom.Compiler.GeneratedCodeAttribute("protoc", null)]
+  public void MergeFrom(pb::CodedInputStream input) {
+    input.ReadRawMessage(this);
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+  [global::System.CodeDom.Compiler.GeneratedCodeAttribute("protoc", null)]
+  void pb::IBufferMessage.InternalMergeFrom(ref pb::ParseContext input) {
+    uint tag;
+    while ((tag = input.ReadTag()) != 0) {
+    switch(tag) {
+        default:
+          _unknownFields = pb::UnknownFieldSet.MergeFieldFrom(_unknownFields, ref input);
+          break;
+        case 13: {
+          X = input.ReadFloat();
+          break;
+        }
+        case 21: {
+          Y = input.ReadFloat();
+          break;
+        }
+      }
+    }
+  }
+}
+
 [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
 [global::System.Runtime.CompilerServices.CompilerGeneratedAttribute()]
 [global::System.CodeDom.Compiler.GeneratedCodeAttribute("protoc", null)]
@@ -20,7 +440,7 @@ public sealed partial class CharDataList : pb::IMessage<CharDataList>, pb::IBuff
   [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
   [global::System.CodeDom.Compiler.GeneratedCodeAttribute("protoc", null)]
   public static pbr::MessageDescriptor Descriptor {
-    get { return global::DataTypesReflection.Descriptor.MessageTypes[7]; }
+    get { return global::DataTypesReflection.Descriptor.MessageTypes[2]; }
   }
 
   [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -171,7 +591,7 @@ public sealed partial class BulletBunch : pb::IMessage<BulletBunch>, pb::IBuffer
   [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
   [global::System.CodeDom.Compiler.GeneratedCodeAttribute("protoc", null)]
   public static pbr::MessageDescriptor Descriptor {
-    get { return global::DataTypesReflection.Descriptor.MessageTypes[8]; }
+    get { return global::DataTypesReflection.Descriptor.MessageTypes[3]; }
   }
 
   [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -380,7 +800,7 @@ public sealed partial class BulletData : pb::IMessage<BulletData>, pb::IBufferMe
   [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
   [global::System.CodeDom.Compiler.GeneratedCodeAttribute("protoc", null)]
   public static pbr::MessageDescriptor Descriptor {
-    get { return global::DataTypesReflection.Descriptor.MessageTypes[9]; }
+    get { return global::DataTypesReflection.Descriptor.MessageTypes[4]; }
   }
 
   [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -580,7 +1000,7 @@ public sealed partial class Empty : pb::IMessage<Empty>, pb::IBufferMessage {
   [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
   [global::System.CodeDom.Compiler.GeneratedCodeAttribute("protoc", null)]
   public static pbr::MessageDescriptor Descriptor {
-    get { return global::DataTypesReflection.Descriptor.MessageTypes[10]; }
+    get { return global::DataTypesReflection.Descriptor.MessageTypes[5]; }
   }
 
   [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
