@@ -1,4 +1,3 @@
-using System;
 using Google.Protobuf;
 using Xunit;
 
@@ -41,6 +40,6 @@ public class BulletTests {
   public void BytesCutShortDoNotParse() {
     byte[] bytes = Bunch().ToByteArray();
 
-    Assert.Throws<InvalidProtocolBufferException>(() => BulletBunch.Parser.ParseFrom(bytes.AsSpan(0, bytes.Length - 3).ToArray()));
+    Assert.Throws<InvalidProtocolBufferException>(() => BulletBunch.Parser.ParseFrom(bytes, 0, bytes.Length - 3));
   }
 }
